@@ -180,7 +180,7 @@ namespace EvteTo.Security.CredentialStore
                     // written to it.
                     using (File.Create(credentialFilePath, 8192, FileOptions.RandomAccess))
                     {
-                        new FileInfo(credentialFilePath).SetAccessControl(CredentialStoreHelper.GetSecuritySettings());
+                        CredentialStoreHelper.SecureFilewithBuiltInAdminSID(credentialFilePath);
                     }
 
                     // Open the file in write mode you cannot add/update any other credentials if

@@ -46,9 +46,16 @@ namespace EvteTo.Security.CredentialStore
             }
         }
 
+        /// <summary>
+        /// Windows ACLs exist only on Windows; elsewhere the file keeps the permissions it was
+        /// created with.
+        /// </summary>
         public static void SecureFilewithBuiltInAdminSID(string filePath)
         {
-            new FileInfo(filePath).SetAccessControl(CredentialStoreHelper.GetSecuritySettings());
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
+                new FileInfo(filePath).SetAccessControl(CredentialStoreHelper.GetSecuritySettings());
+            }
         }
 
         /// <summary>
