@@ -240,13 +240,19 @@ namespace EvteTo.Security.CredentialStore
                     case CredentialType.CredentialLessAccount:                    
                     case CredentialType.SQLInstance:
                     case CredentialType.DomainCredential:
+                    case CredentialType.UsernamePassword:
+                    case CredentialType.SshKeyPair:
+                    case CredentialType.NonDomain:
+                    case CredentialType.AgentUpgrade:
+                    case CredentialType.AdvisorUpgrade:
+                    case CredentialType.AuthenticatedDomain:
                         // The password field of the passed credential must not be null here.
                         // ValidateCredential also accepts a credential that has only an SSH key
                         // stream.
                         string password = ObfuscatePassword(
                             CredentialStoreHelper.SecureStringToString(credential.Password).ToCharArray(),
                             friendlyName,
-                            credential.Id,
+                            id,
                             credStoreVersion
                         );
 
@@ -266,7 +272,8 @@ namespace EvteTo.Security.CredentialStore
                         break;
                     case CredentialType.SSHKey:
                         // This writes the key file and sets SSHKeyFilePath on the credential that
-                        // was passed in.
+                        // was passed in, under the stored id that the key is read back with.
+                        credential.Id = id;
                         credential = this.EncryptSSHKeyFileContents(credential, friendlyName, credStoreVersion);
 
                         if (credential.Password != null)

@@ -21,7 +21,13 @@ namespace EvteTo.Security.CredentialStore
         CredentialLessAccount = 7,
         SSHKey = 8,
         SQLInstance = 9,
-        DomainCredential = 10
+        DomainCredential = 10,
+        UsernamePassword = 11,
+        SshKeyPair = 12,
+        NonDomain = 13,
+        AgentUpgrade = 14,
+        AdvisorUpgrade = 15,
+        AuthenticatedDomain = 16
     }
 
     /// <summary>
