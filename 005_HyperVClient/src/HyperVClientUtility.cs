@@ -47,7 +47,7 @@ namespace HyperVClient
         /// <param name="parameterList">List of parameters.</param>
         /// <param name="conditionalClause">Conditional clause with class.</param>
         /// <returns>Constructed query string.</returns>
-        public static string CreateWMISelectQuery(string queryClass, List<string> parameterList, string conditionalClause)
+        public static string CreateWMISelectQuery(string queryClass, List<string> parameterList, string conditionalClause = null)
         {
             // A null or empty list selects all properties. For example, ("Win32_Service",
             // ["Name","State"], "Name = 'ClusSvc'") builds "SELECT Name,State FROM Win32_Service
