@@ -5,8 +5,6 @@ namespace Vim25Api
     using System.ServiceModel;
     using System.Threading.Tasks;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "1.0.0.1")]
     public partial class VimPortTypeClient : System.ServiceModel.ClientBase<VimPortType>, VimPortType
     {
         public Task<ManagedObjectReference> CreateNvdimmPMemNamespace_TaskAsync(ManagedObjectReference _this, NvdimmPMemNamespaceCreateSpec createSpec)
