@@ -59,7 +59,7 @@ namespace WindowsConfigManager
 
         public List<CredentialBase> GetAllCredentials()
         {
-            return this.credentialStore.ListCredentials(ListCredentialsType.All).Select(cred => (CredentialBase)cred).ToList();
+            return this.credentialStore.ListCredentials(ListCredentialsType.None).Select(cred => (CredentialBase)cred).ToList();
         }
 
         /// <summary>
@@ -139,7 +139,7 @@ namespace WindowsConfigManager
             var smartCredentials = credentials
                 .Where(credential => credential.CredentialType == CredentialType.AuthenticatedDomain.ToString() &&
                         credential.IsSmartCredential &&
-                        credential.ActiveDirectoryValidationStatus == ActiveDirectoryValidationStatus.Validated &&
+                        credential.ActiveDirectoryValidationStatus == ActiveDirectoryValidationStatus.Valid &&
                         machineFQDN.EndsWith(credential.DomainName, StringComparison.InvariantCultureIgnoreCase))
                 .Distinct();
 
