@@ -7,8 +7,8 @@ namespace Microsoft.Azure.FDS.ServiceContract
     /// </summary>
     public class AgentException : Exception
     {
-        public AgentException(string message, Exception innerException = null)
-            : base(message, innerException)
+        public AgentException(string message)
+            : base(message)
         {
         }
 
