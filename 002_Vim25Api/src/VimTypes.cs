@@ -9,9 +9,7 @@ namespace Vim25Api {
     }
     [XmlType(Namespace="urn:vim25")]
     public partial class AboutInfo {
-        [XmlElement(Order=0)]
         public string fullName { get; set; }
-        [XmlElement(Order=1)]
         public string apiVersion { get; set; }
     }
     [XmlType(Namespace="urn:vim25")]
@@ -504,11 +502,8 @@ namespace Vim25Api {
     public partial class SelectionSet { }
     [XmlType(Namespace="urn:vim25")]
     public partial class ServiceContent {
-        [XmlElement(Order=0)]
         public ManagedObjectReference rootFolder { get; set; }
-        [XmlElement(Order=1)]
         public AboutInfo about { get; set; }
-        [XmlElement(Order=2)]
         public ManagedObjectReference sessionManager { get; set; }
     }
     [XmlType(Namespace="urn:vim25")]
@@ -558,13 +553,9 @@ namespace Vim25Api {
     public partial class UserSearchResult { }
     [XmlType(Namespace="urn:vim25")]
     public partial class UserSession {
-        [XmlElement(Order=0)]
         public string key { get; set; }
-        [XmlElement(Order=1)]
         public string userName { get; set; }
-        [XmlElement(Order=2)]
         public string fullName { get; set; }
-        [XmlElement(Order=3)]
         public System.DateTime loginTime { get; set; }
     }
     [XmlType(Namespace="urn:vim25")]
