@@ -1,5 +1,6 @@
 using System;
 using System.Security.Cryptography.X509Certificates;
+using System.ServiceModel;
 using System.ServiceModel.Security;
 using System.Threading.Tasks;
 using Vim25Api;
@@ -25,17 +26,25 @@ namespace Vim25ApiExample
                 RevocationMode = X509RevocationMode.NoCheck,
             };
             var serviceInstance = new ManagedObjectReference { type = "ServiceInstance", Value = "ServiceInstance" };
-            ServiceContent content = await client.RetrieveServiceContentAsync(serviceInstance);
-            Console.WriteLine($"Server:          {content.about.fullName} (API {content.about.apiVersion})");
-            Console.WriteLine($"Root folder:     {content.rootFolder.type} {content.rootFolder.Value}");
-            Console.WriteLine($"Session manager: {content.sessionManager.type} {content.sessionManager.Value}");
-            UserSession session = await client.LoginAsync(content.sessionManager, args[1], args[2], null);
-            Console.WriteLine($"Logged in:       {session.userName} ({session.fullName}), session {session.key}, at {session.loginTime:u}");
-            DateTime time = await client.CurrentTimeAsync(serviceInstance);
-            Console.WriteLine($"Server time:     {time:u}");
-            await client.LogoutAsync(content.sessionManager);
-            Console.WriteLine("Logged out.");
-            await client.CloseAsync();
+            try
+            {
+                ServiceContent content = await client.RetrieveServiceContentAsync(serviceInstance);
+                Console.WriteLine($"Server:          {content.about.fullName} (API {content.about.apiVersion})");
+                Console.WriteLine($"Root folder:     {content.rootFolder.type} {content.rootFolder.Value}");
+                Console.WriteLine($"Session manager: {content.sessionManager.type} {content.sessionManager.Value}");
+                UserSession session = await client.LoginAsync(content.sessionManager, args[1], args[2], null);
+                Console.WriteLine($"Logged in:       {session.userName} ({session.fullName}), session {session.key}, at {session.loginTime:u}");
+                DateTime time = await client.CurrentTimeAsync(serviceInstance);
+                Console.WriteLine($"Server time:     {time:u}");
+                await client.LogoutAsync(content.sessionManager);
+                Console.WriteLine("Logged out.");
+                await client.CloseAsync();
+            }
+            catch (FaultException fault)
+            {
+                Console.Error.WriteLine($"Fault: {fault.Message}");
+                return 1;
+            }
             return 0;
         }
     }

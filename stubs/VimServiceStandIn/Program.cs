@@ -15,6 +15,7 @@ const string SessionCookie = "vim_session";
 var builder = WebApplication.CreateBuilder(args);
 string user = builder.Configuration["user"] ?? throw new ArgumentException("--user is required");
 string password = builder.Configuration["password"] ?? throw new ArgumentException("--password is required");
+builder.Logging.AddFilter("Microsoft.AspNetCore", LogLevel.Warning);
 builder.WebHost.ConfigureKestrel(kestrel => kestrel.ConfigureHttpsDefaults(https => https.ServerCertificate = SelfSignedCertificate()));
 var app = builder.Build();
 var sessions = new ConcurrentDictionary<string, string>();
