@@ -130,8 +130,8 @@ namespace WindowsConfigManager
         }
 
         /// <summary>
-        /// Keeps only validated smart domain credentials whose domain name ends the FQDN, compared
-        /// ignoring case.
+        /// Keeps only validated smart domain credentials whose domain name ends the FQDN after a dot,
+        /// compared ignoring case.
         /// </summary>
         public List<CredentialBase> GetAuthenticatedDomainSmartCredentials(List<CredentialBase> credentials, string machineFQDN)
         {
@@ -140,7 +140,8 @@ namespace WindowsConfigManager
                 .Where(credential => credential.CredentialType == CredentialType.AuthenticatedDomain.ToString() &&
                         credential.IsSmartCredential &&
                         credential.ActiveDirectoryValidationStatus == ActiveDirectoryValidationStatus.Valid &&
-                        machineFQDN.EndsWith(credential.DomainName, StringComparison.InvariantCultureIgnoreCase))
+                        credential.DomainName != null &&
+                        machineFQDN.EndsWith("." + credential.DomainName, StringComparison.InvariantCultureIgnoreCase))
                 .Distinct();
 
             return smartCredentials.ToList();

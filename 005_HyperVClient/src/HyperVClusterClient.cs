@@ -100,10 +100,11 @@ namespace HyperVClient
                 // caller's thread culture.
                 sessionOptions.Culture = CultureInfo.CreateSpecificCulture("en-us");
 
-                // Each attempt creates a fresh session and tests it. The session field ends up
-                // holding the session from the last attempt.
+                // Each attempt disposes the earlier session, creates a fresh one and tests it. The
+                // session field ends up holding the session from the last attempt.
                 this.clientOptions.RetryPolicy.Execute(() =>
                 {
+                     this.session?.Dispose();
                      // Create new session using CIM API
                      this.session = CimSession.Create(this.serverName, sessionOptions);
                      // Throws on failure rather than returning false, so a dead connection is seen

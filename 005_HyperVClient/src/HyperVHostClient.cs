@@ -93,8 +93,9 @@ namespace HyperVClient
 
                 this.clientOptions.RetryPolicy.Execute(() =>
                 {
-                    // Each attempt assigns the field, so after success it holds the session made
-                    // by the last attempt.
+                    // Each attempt disposes the earlier session and assigns the field, so after
+                    // success it holds the session made by the last attempt.
+                    this.session?.Dispose();
                     this.session = CimSession.Create(this.serverName, sessionOptions);
 
                     #region Work around for stale session
@@ -386,8 +387,9 @@ namespace HyperVClient
             // GetImageManagementService, not by this method. Every call queries the service again.
             CimInstance virtualHardDiskService = this.GetImageManagementService();
             string getVhdMethod = "GetVirtualHardDiskSettingData";
-            CimMethodParametersCollection cimMethodParams = new CimMethodParametersCollection();
-            // The parameter collection is built once and reused by every retry attempt.
+            using CimMethodParametersCollection cimMethodParams = new CimMethodParametersCollection();
+            // The parameter collection is built once, reused by every retry attempt and disposed
+            // on leaving this method.
             cimMethodParams.Add(CimMethodParameter.Create("Path", path, CimFlags.In));
 
             try

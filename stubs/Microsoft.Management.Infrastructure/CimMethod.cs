@@ -32,7 +32,7 @@ namespace Microsoft.Management.Infrastructure
         }
     }
 
-    public class CimMethodParametersCollection
+    public class CimMethodParametersCollection : IDisposable
     {
         private readonly List<CimMethodParameter> parameters = new List<CimMethodParameter>();
 
@@ -46,6 +46,10 @@ namespace Microsoft.Management.Infrastructure
         }
 
         internal IEnumerable<CimMethodParameter> Parameters => this.parameters;
+
+        public void Dispose()
+        {
+        }
     }
 
     public class CimMethodResult

@@ -24,7 +24,7 @@ namespace System.DirectoryServices.AccountManagement
         }
     }
 
-    public class PrincipalContext
+    public class PrincipalContext : IDisposable
     {
         private static readonly Dictionary<string, Dictionary<string, string>> Directory =
             new Dictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
@@ -64,6 +64,10 @@ namespace System.DirectoryServices.AccountManagement
             {
                 return userName != null && this.accounts.TryGetValue(userName, out var stored) && stored == password;
             }
+        }
+
+        public void Dispose()
+        {
         }
     }
 }

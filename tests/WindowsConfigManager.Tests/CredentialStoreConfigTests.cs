@@ -81,6 +81,8 @@ namespace WindowsConfigManager.Tests
                 Cred("not-smart", CredentialType.AuthenticatedDomain, "contoso.com", smart: false),
                 Cred("invalid", CredentialType.AuthenticatedDomain, "contoso.com", status: ActiveDirectoryValidationStatus.InValid),
                 Cred("other-domain", CredentialType.AuthenticatedDomain, "fabrikam.com"),
+                Cred("suffix-only", CredentialType.AuthenticatedDomain, "toso.com"),
+                Cred("no-domain", CredentialType.AuthenticatedDomain),
             };
 
             Assert.Equal(new[] { "local", "upgrade", "domain" }, Config.GetSmartCredentials("vm1.contoso.com", GuestOSType.Windows, credentials).Select(c => c.Id));

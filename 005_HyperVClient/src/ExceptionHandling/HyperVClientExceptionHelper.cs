@@ -58,9 +58,9 @@ namespace HyperVClient.ExceptionHandling
             // Convert.ToUInt32(null) yields 0, which matches no case and lands in the default
             // branch.
             uint hResult = Convert.ToUInt32(cimException.ErrorData.CimInstanceProperties["error_Code"]?.Value);
-            // Unlike the line above, this has no null-conditional on the property, so error data
-            // without a "Message" property fails here instead of falling back.
-            var additionalErrorMessage = Convert.ToString(cimException.ErrorData.CimInstanceProperties["Message"].Value);
+            // A missing "Message" property likewise becomes null, and Convert.ToString(null)
+            // yields an empty string.
+            var additionalErrorMessage = Convert.ToString(cimException.ErrorData.CimInstanceProperties["Message"]?.Value);
             // unchecked has no effect on a uint that is already in range; the switch compares the
             // raw value against the constants.
             switch (unchecked(hResult))

@@ -246,9 +246,7 @@ namespace EvteTo.Security.CredentialStore
                     case CredentialType.AgentUpgrade:
                     case CredentialType.AdvisorUpgrade:
                     case CredentialType.AuthenticatedDomain:
-                        // The password field of the passed credential must not be null here.
-                        // ValidateCredential also accepts a credential that has only an SSH key
-                        // stream.
+                        // ValidateCredential has checked that the password is set.
                         string password = ObfuscatePassword(
                             CredentialStoreHelper.SecureStringToString(credential.Password).ToCharArray(),
                             friendlyName,
@@ -387,7 +385,7 @@ namespace EvteTo.Security.CredentialStore
         {
             try
             {
-                PrincipalContext principalContext = new PrincipalContext(ContextType.Domain, domainName);
+                using PrincipalContext principalContext = new PrincipalContext(ContextType.Domain, domainName);
                 bool valid = principalContext.ValidateCredentials(username, CredentialStoreHelper.SecureStringToString(password), ContextOptions.Negotiate);
                 if(valid)
                 {
@@ -427,8 +425,8 @@ namespace EvteTo.Security.CredentialStore
         private static string GetCredStoreDefaultPathFromRegistry() {
             try
             {
-                RegistryKey localMachineRegSubKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
-                RegistryKey credStoreDefaultPathRegSubKey = localMachineRegSubKey.OpenSubKey(AzureApplianceRegKeyName);
+                using RegistryKey localMachineRegSubKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
+                using RegistryKey credStoreDefaultPathRegSubKey = localMachineRegSubKey.OpenSubKey(AzureApplianceRegKeyName);
                 
                 if (credStoreDefaultPathRegSubKey == null)
                 {
@@ -460,10 +458,9 @@ namespace EvteTo.Security.CredentialStore
                 throw new ArgumentException("User name cannot be empty.", "Username");
             }
 
-            // A non-empty password or an SSH key stream is enough to pass, so a key-only
-            // credential has no password.
+            // Only an SSH key credential with a key stream may go without a password.
             if ((credential.Password == null || credential.Password.Length == 0) 
-                && credential.SSHKeyStream == null)
+                && (credential.SSHKeyStream == null || !String.Equals(credential.CredentialType, Enum.GetName(typeof(CredentialType), CredentialType.SSHKey))))
             {
                 throw new ArgumentException("Password/SSH key contents cannot be empty.", "Password/SSHKeyFile contents");
             }
@@ -807,8 +804,14 @@ namespace EvteTo.Security.CredentialStore
                 File.Create(cred.SSHKeyFilePath, 8192, FileOptions.RandomAccess).Dispose();
             }
 
-            // This stream is closed when the writer below is disposed.
-            FileStream sshKeyFileStream = this.OpenFile(FileShare.Write, cred.SSHKeyFilePath);
+            // The ACL is set before any content is written.
+            CredentialStoreHelper.SecureFilewithBuiltInAdminSID(cred.SSHKeyFilePath);
+
+            // This stream is closed when the writer below is disposed, or on leaving this method.
+            using FileStream sshKeyFileStream = this.OpenFile(FileShare.Write, cred.SSHKeyFilePath);
+
+            // The key is read from its start, as ValidateCredential checked it.
+            cred.SSHKeyStream.Position = 0;
 
             // Disposing the reader also closes the caller's SSHKeyStream.
             using (StreamReader sshKeyStreamReader = new StreamReader(cred.SSHKeyStream, Encoding.UTF8))
@@ -828,9 +831,6 @@ namespace EvteTo.Security.CredentialStore
                     sshKeyFileStreamWriter.WriteLine(encryptedPassword);
                 }
             }
-
-            // The ACL is set after the content is written.
-            CredentialStoreHelper.SecureFilewithBuiltInAdminSID(cred.SSHKeyFilePath);
 
             return cred;
         }
