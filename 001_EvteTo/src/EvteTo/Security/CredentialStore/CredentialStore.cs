@@ -204,18 +204,18 @@ namespace EvteTo.Security.CredentialStore
 
                 if (!isNewCredential)
                 {
-                    // 2: Can't change the friendly name of a credential
+                    // Can't change the friendly name of a credential
                     if (!oldCredential.FriendlyName.Equals(credential.FriendlyName, StringComparison.OrdinalIgnoreCase))
                     {
                         throw new ArgumentException("Friendly name is not updatable.", "FriendlyName");
                     }
 
-                    // 3: Update, remove old credential
+                    // Update, remove old credential
                     credStoreDocument.Credentials.Remove(oldCredential);
                 }
                 else
                 {
-                    // Can't update or create a credential if another friendly name already exists: 2
+                    // Can't update or create a credential if another friendly name already exists
                     if(credStoreDocument.Credentials.SingleOrDefault(x => x.FriendlyName.Equals(credential.FriendlyName, StringComparison.OrdinalIgnoreCase)) != null) {
                         throw new ArgumentException("Friendly name already exist.", "FriendlyName");
                     }
@@ -566,7 +566,6 @@ namespace EvteTo.Security.CredentialStore
         /// </summary>
         private static CredentialStoreContent LoadCredentialsDocument(Stream credentialsFile)
         {
-            var serializer = new JsonSerializer();
 
             credentialsFile.Position = 0;
             var json = new StreamReader(credentialsFile).ReadToEnd();
@@ -609,7 +608,6 @@ namespace EvteTo.Security.CredentialStore
 
         private static string GetEncodedPasswordVersion1(char[] password, string friendlyName, string id)
         {
-            byte[] encodedPasswd;
             var bytePasswd = Encoding.UTF8.GetBytes(password);
             int passwdLength = bytePasswd.Length;
 
@@ -639,25 +637,22 @@ namespace EvteTo.Security.CredentialStore
                 buffer[i] = (byte)(buffer[i] ^ factor);
             }
 
-            encodedPasswd = buffer;
-            return Convert.ToBase64String(encodedPasswd);
+            return Convert.ToBase64String(buffer);
         }
 
         private static string GetEncodedPasswordVersion2(char[] password, string id, HashAlgorithm hashAlgoType)
         {
-            byte[] encodedPasswd;
             var bytePasswd = Encoding.UTF8.GetBytes(password);
             var hash = hashAlgoType.ComputeHash(Encoding.UTF8.GetBytes(id));
 
             // The result is tied to this machine. The id hash is the entropy, so the same id is
             // required to decode it.
-            encodedPasswd = ProtectedData.Protect(bytePasswd, hash, DataProtectionScope.LocalMachine);
+            byte[] encodedPasswd = ProtectedData.Protect(bytePasswd, hash, DataProtectionScope.LocalMachine);
             return Convert.ToBase64String(encodedPasswd);
         }
 
         private static void SaveCredentialsDocument(CredentialStoreContent credStoreContent, Stream credentialFile)
         {
-            var serializer = new JsonSerializer();
             credentialFile.Position = 0;
             // The file is truncated first, so shorter JSON leaves no trailing bytes from the old
             // content.
@@ -737,10 +732,7 @@ namespace EvteTo.Security.CredentialStore
         {
             // Only the major version is checked here. A minor version other than "1.0", "2.0" or
             // "2.1" is rejected only when a secret is decoded.
-            bool condition1 = credStoreContent.Version.StartsWith("1.") || credStoreContent.Version.StartsWith("2.");
-
-            // ensure if all the sections are satisfied to determinengine if the credentials document is well formed.
-            if (!(condition1))
+            if (!(credStoreContent.Version.StartsWith("1.") || credStoreContent.Version.StartsWith("2.")))
             {
                 throw new JsonException("The credentials.json file is not well formed. Current Version in Json file: " + credStoreContent.Version);
             }
@@ -816,7 +808,7 @@ namespace EvteTo.Security.CredentialStore
             // Disposing the reader also closes the caller's SSHKeyStream.
             using (StreamReader sshKeyStreamReader = new StreamReader(cred.SSHKeyStream, Encoding.UTF8))
             {
-                var encryptedPassword = ObfuscatePassword(sshKeyStreamReader.ReadToEnd().ToCharArray(),
+                var encryptedSSHKeyFileContent = ObfuscatePassword(sshKeyStreamReader.ReadToEnd().ToCharArray(),
                            friendlyName,
                            cred.Id,
                            version);
@@ -828,7 +820,7 @@ namespace EvteTo.Security.CredentialStore
                 {
                     // WriteLine adds a newline after the Base64 text. Convert.FromBase64String
                     // ignores that whitespace when the file is read back.
-                    sshKeyFileStreamWriter.WriteLine(encryptedPassword);
+                    sshKeyFileStreamWriter.WriteLine(encryptedSSHKeyFileContent);
                 }
             }
 
@@ -837,7 +829,7 @@ namespace EvteTo.Security.CredentialStore
 
         private char[] DecryptSSHKeyFile(string filePath, Credential cred, string friendlyName, Version version)
         {
-            FileStream sshKeyFileStream = this.OpenFile(FileShare.Read, cred.SSHKeyFilePath);
+            FileStream sshKeyFileStream = this.OpenFile(FileShare.Read, filePath);
 
             using (StreamReader sshKeyStreamReader = new StreamReader(sshKeyFileStream, Encoding.UTF8))
             {
