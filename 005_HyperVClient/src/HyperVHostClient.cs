@@ -148,7 +148,7 @@ namespace HyperVClient
                     // ToList inside the lambda keeps all reading of results within the retried
                     // action. Each attempt replaces the list, so rows from a failed attempt are
                     // never mixed in.
-                    computerSystems = this.session.QueryInstances(@"root\virtualization\v2", "WQL", query).ToList();
+                    computerSystems = this.session.QueryInstances(Constants.WmiNameSpace, "WQL", query).ToList();
                 });
 
                 foreach (CimInstance cimInstance in computerSystems)
@@ -188,7 +188,7 @@ namespace HyperVClient
                 {
                     // First throws InvalidOperationException on an empty result. That is not a
                     // CimException, so it is neither traced nor wrapped here.
-                    instance = this.session.QueryInstances(@"root\cimv2", "WQL", query).First();
+                    instance = this.session.QueryInstances(Constants.CimNameSpace, "WQL", query).First();
                 });
 
                 return instance;
@@ -214,7 +214,7 @@ namespace HyperVClient
                 instance = null;
                 this.clientOptions.RetryPolicy.Execute(() =>
                 {
-                    instance = this.session.QueryInstances(@"root\cimv2", "WQL", query).First();
+                    instance = this.session.QueryInstances(Constants.CimNameSpace, "WQL", query).First();
                 });
 
                 return instance;
@@ -241,7 +241,7 @@ namespace HyperVClient
                 {
                     // Single requires exactly one associated setting; zero or several matches
                     // throw InvalidOperationException, which is not caught here.
-                    cimInstance = this.session.EnumerateAssociatedInstances(@"root\virtualization\v2", instance, "Msvm_SettingsDefineState", "Msvm_VirtualSystemSettingData", "ManagedElement", "SettingData").Single();
+                    cimInstance = this.session.EnumerateAssociatedInstances(Constants.WmiNameSpace, instance, "Msvm_SettingsDefineState", "Msvm_VirtualSystemSettingData", "ManagedElement", "SettingData").Single();
                 });
 
                 return cimInstance;
@@ -266,7 +266,7 @@ namespace HyperVClient
                 cimInstance = null;
                 this.clientOptions.RetryPolicy.Execute(() =>
                 {
-                    cimInstance = this.session.EnumerateAssociatedInstances(@"root\virtualization\v2", instance, null, "Msvm_ProcessorSettingData", null, null).First();
+                    cimInstance = this.session.EnumerateAssociatedInstances(Constants.WmiNameSpace, instance, null, "Msvm_ProcessorSettingData", null, null).First();
                 });
 
                 return cimInstance;
@@ -291,7 +291,7 @@ namespace HyperVClient
                 cimInstance = null;
                 this.clientOptions.RetryPolicy.Execute(() =>
                 {
-                    cimInstance = this.session.EnumerateAssociatedInstances(@"root\virtualization\v2", instance, null, "Msvm_MemorySettingData", null, null).First();
+                    cimInstance = this.session.EnumerateAssociatedInstances(Constants.WmiNameSpace, instance, null, "Msvm_MemorySettingData", null, null).First();
                 });
 
                 return cimInstance;
@@ -318,7 +318,7 @@ namespace HyperVClient
                 {
                     // Unlike the other lookups, this returns null when the machine has no KVP
                     // component instead of throwing.
-                    cimInstance = this.session.EnumerateAssociatedInstances(@"root\virtualization\v2", instance, "Msvm_SystemDevice", "Msvm_KvpExchangeComponent", null, null).FirstOrDefault();
+                    cimInstance = this.session.EnumerateAssociatedInstances(Constants.WmiNameSpace, instance, "Msvm_SystemDevice", "Msvm_KvpExchangeComponent", null, null).FirstOrDefault();
                 }); 
 
                 return cimInstance;
@@ -344,7 +344,7 @@ namespace HyperVClient
                 sasdCollection = new List<CimInstance>();
                 this.clientOptions.RetryPolicy.Execute(() =>
                 {
-                    sasdCollection = this.session.EnumerateAssociatedInstances(@"root\virtualization\v2", vmsettings, null, "CIM_StorageAllocationSettingData", null, null).ToList();
+                    sasdCollection = this.session.EnumerateAssociatedInstances(Constants.WmiNameSpace, vmsettings, null, "CIM_StorageAllocationSettingData", null, null).ToList();
                 });
 
                 if (sasdCollection.Any())
@@ -430,7 +430,7 @@ namespace HyperVClient
                 this.clientOptions.RetryPolicy.Execute(() =>
                 {
                     // ToList yields an empty list, never null, when nothing is associated.
-                    instances = this.session.EnumerateAssociatedInstances(@"root\virtualization\v2", vmsettings, null, "Msvm_EthernetPortAllocationSettingData", null, null).ToList();
+                    instances = this.session.EnumerateAssociatedInstances(Constants.WmiNameSpace, vmsettings, null, "Msvm_EthernetPortAllocationSettingData", null, null).ToList();
                 });
                 
                 return instances;
@@ -455,7 +455,7 @@ namespace HyperVClient
                 instances = null;
                 this.clientOptions.RetryPolicy.Execute(() =>
                 {
-                    instances = this.session.EnumerateAssociatedInstances(@"root\virtualization\v2", vmsettings, null, "Msvm_SyntheticEthernetPortSettingData", null, null).ToList();
+                    instances = this.session.EnumerateAssociatedInstances(Constants.WmiNameSpace, vmsettings, null, "Msvm_SyntheticEthernetPortSettingData", null, null).ToList();
                 });
 
                 return instances;
@@ -480,7 +480,7 @@ namespace HyperVClient
                 instance = null;
                 this.clientOptions.RetryPolicy.Execute(() =>
                 {
-                    instance = this.session.EnumerateAssociatedInstances(@"root\virtualization\v2", syntheticAdapterSetting, null, "Msvm_GuestNetworkAdapterConfiguration", null, null).First();
+                    instance = this.session.EnumerateAssociatedInstances(Constants.WmiNameSpace, syntheticAdapterSetting, null, "Msvm_GuestNetworkAdapterConfiguration", null, null).First();
                 });
 
                 return instance;
@@ -505,7 +505,7 @@ namespace HyperVClient
                 instances = null;
                 this.clientOptions.RetryPolicy.Execute(() =>
                 {
-                    instances = this.session.EnumerateAssociatedInstances(@"root\virtualization\v2", vmsettings, null, "Msvm_EmulatedEthernetPortSettingData", null, null).ToList();
+                    instances = this.session.EnumerateAssociatedInstances(Constants.WmiNameSpace, vmsettings, null, "Msvm_EmulatedEthernetPortSettingData", null, null).ToList();
                 });
 
                 return instances;
@@ -531,7 +531,7 @@ namespace HyperVClient
                 instance = null;
                 this.clientOptions.RetryPolicy.Execute(() =>
                 {
-                    instance = this.session.QueryInstances(@"root\virtualization\v2", "WQL", query).First();
+                    instance = this.session.QueryInstances(Constants.WmiNameSpace, "WQL", query).First();
                 });
 
                 return instance;
@@ -559,7 +559,7 @@ namespace HyperVClient
                 instance = null;
                 this.clientOptions.RetryPolicy.Execute(() =>
                 {
-                    instance = this.session.QueryInstances(@"root\cimv2", "WQL", query).FirstOrDefault();
+                    instance = this.session.QueryInstances(Constants.CimNameSpace, "WQL", query).FirstOrDefault();
                 });
 
                 return instance;
@@ -586,7 +586,7 @@ namespace HyperVClient
                 this.clientOptions.RetryPolicy.Execute(() =>
                 {
                     // Null when the cluster namespace returns no instance.
-                    instance = this.session.QueryInstances(@"root\mscluster", "WQL", query).FirstOrDefault();
+                    instance = this.session.QueryInstances(Constants.ClusterNameSpace, "WQL", query).FirstOrDefault();
                 });
 
                 return instance;
@@ -613,7 +613,7 @@ namespace HyperVClient
                 {
                     // Always runs against root\cimv2; classes in other namespaces need the
                     // dedicated methods. The query text is passed on unchanged.
-                    instance = this.session.QueryInstances(@"root\cimv2", "WQL", wqlQuery).ToList();
+                    instance = this.session.QueryInstances(Constants.CimNameSpace, "WQL", wqlQuery).ToList();
                 });
 
                 return instance;
