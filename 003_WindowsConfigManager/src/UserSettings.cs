@@ -101,10 +101,10 @@ namespace WindowsConfigManager
             var credentialMappingType = CredentialMappingType.NoSecureCreds;
 
             var credentialMappingTypeNumeric = this.GetUserSettings(RegistryConstants.AgentConfigurationRegistryPath, RegistryConstants.CredentialMappingTypeRegistryKeyName, 0);
-            if (Enum.TryParse(credentialMappingTypeNumeric.ToString(), out CredentialMappingType temp) &&
-                Enum.IsDefined(typeof(CredentialMappingType), temp))
+            if (Enum.TryParse(credentialMappingTypeNumeric.ToString(), out CredentialMappingType registryCredentialMappingType) &&
+                Enum.IsDefined(typeof(CredentialMappingType), registryCredentialMappingType))
             {
-                credentialMappingType = temp;
+                credentialMappingType = registryCredentialMappingType;
             }
             else
             {
@@ -113,7 +113,7 @@ namespace WindowsConfigManager
             }
 
             if (fabricType == FabricType.OracleVirtualMachine &&
-                temp == CredentialMappingType.NoSecureCreds)
+                registryCredentialMappingType == CredentialMappingType.NoSecureCreds)
             {
                 credentialMappingType = CredentialMappingType.SecureCredsWithSudo;
             }
@@ -184,7 +184,7 @@ namespace WindowsConfigManager
                             if (registry != null)
                             {
                                 // throws System.IO.IOException if value doesn't exist
-                                RegistryValueKind type = registry.GetValueKind(valueName);
+                                registry.GetValueKind(valueName);
                                 object regValue = registry.GetValue(valueName);
                                 if (regValue != null)
                                 {
