@@ -356,9 +356,9 @@ namespace HyperVClient
                         // The cast unboxes, so ResourceType must arrive as a ushort or
                         // InvalidCastException is thrown. Entries of type 31 are kept except
                         // CD/DVD and floppy subtypes, compared case-insensitively.
-                        if ((ushort)sasd.CimInstanceProperties["ResourceType"].Value == 31
-                            && !resourceSubType.Equals("Microsoft:Hyper-V:Virtual CD/DVD Disk", StringComparison.InvariantCultureIgnoreCase)
-                            && !resourceSubType.Equals("Microsoft:Hyper-V:Virtual Floppy Disk", StringComparison.InvariantCultureIgnoreCase))
+                        if ((ushort)sasd.CimInstanceProperties["ResourceType"].Value == Constants.SASDResourceTypeLogicalDisk
+                            && !resourceSubType.Equals(Constants.MsvmResourceSubtypeIso, StringComparison.InvariantCultureIgnoreCase)
+                            && !resourceSubType.Equals(Constants.MsvmResourceSubtypeVfd, StringComparison.InvariantCultureIgnoreCase))
                         {
                             vhdSettings.Add(sasd);
                         }
