@@ -61,9 +61,7 @@ namespace HyperVClient.ExceptionHandling
             // A missing "Message" property likewise becomes null, and Convert.ToString(null)
             // yields an empty string.
             var additionalErrorMessage = Convert.ToString(cimException.ErrorData.CimInstanceProperties["Message"]?.Value);
-            // unchecked has no effect on a uint that is already in range; the switch compares the
-            // raw value against the constants.
-            switch (unchecked(hResult))
+            switch (hResult)
             {
                 // Each case must return, because C# forbids falling through from one case to the
                 // next.
