@@ -605,18 +605,18 @@ namespace HyperVClient
         /// <returns> WQL query result</returns>
         public List<CimInstance> ExecuteQuery(string wqlQuery)
         {
-            List<CimInstance> instance;
+            List<CimInstance> instances;
             try
             {
-                instance = null;
+                instances = null;
                 this.clientOptions.RetryPolicy.Execute(() =>
                 {
                     // Always runs against root\cimv2; classes in other namespaces need the
                     // dedicated methods. The query text is passed on unchanged.
-                    instance = this.session.QueryInstances(Constants.CimNameSpace, "WQL", wqlQuery).ToList();
+                    instances = this.session.QueryInstances(Constants.CimNameSpace, "WQL", wqlQuery).ToList();
                 });
 
-                return instance;
+                return instances;
             }
             catch (CimException ex)
             {
