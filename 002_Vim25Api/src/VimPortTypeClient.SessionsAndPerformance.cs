@@ -663,7 +663,7 @@ namespace Vim25Api {
         }
 
         /// <summary>
-        /// Only the explicit request form of RetrieveUserGroupsAsync appears in this class, and it
+        /// Only the explicit request form of RetrieveUserGroupsAsync appears in this file, and it
         /// forwards the request straight to the channel.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
