@@ -56,11 +56,10 @@ namespace HyperVClient.ExceptionHandling
         {
             get
             {
-                var severityCodeDict = ErrorCodeToSeverityDict;
                 // Severity is stored as the enum's name and parsed back. Renaming a Severity
                 // member therefore breaks nothing, as long as the dictionary is built from
                 // ToString() as it is below.
-                return (Severity)Enum.Parse(typeof(Severity), severityCodeDict[this.ErrorCode]);
+                return (Severity)Enum.Parse(typeof(Severity), ErrorCodeToSeverityDict[this.ErrorCode]);
             }
         }
 
@@ -72,12 +71,11 @@ namespace HyperVClient.ExceptionHandling
         /// </summary>
         public string GetErrorMessage()
         {
-            var message = MessageFormatter.GetFormattedMessageString(
+            return MessageFormatter.GetFormattedMessageString(
                                                 GetResourceId(
                                                         this.ErrorCode,
                                                         ResourceType.Message),
                                                 this.MessageParameters);
-            return message;
         }
 
         /// <summary>
@@ -85,12 +83,11 @@ namespace HyperVClient.ExceptionHandling
         /// </summary>
         public string GetPossibleCauses()
         {
-            var message = MessageFormatter.GetFormattedMessageString(
+            return MessageFormatter.GetFormattedMessageString(
                                                 GetResourceId(
                                                         this.ErrorCode,
                                                         ResourceType.PossibleCauses),
                                                 this.MessageParameters);
-            return message;
         }
 
         /// <summary>
@@ -98,12 +95,11 @@ namespace HyperVClient.ExceptionHandling
         /// </summary>
         public string GetRecommendedAction()
         {
-            var message = MessageFormatter.GetFormattedMessageString(
+            return MessageFormatter.GetFormattedMessageString(
                                                 GetResourceId(
                                                         this.ErrorCode,
                                                         ResourceType.RecommendedAction),
                                                 this.MessageParameters);
-            return message;
         }
 
         /// <summary>
@@ -150,17 +146,14 @@ namespace HyperVClient.ExceptionHandling
             public static string GetFormattedMessageString(string resourceId, IDictionary<string, string> parameters)
             {
                 var formatString = GetResourceString(resourceId);
-                var ret = FormatString(formatString, parameters);
-                return ret;
+                return FormatString(formatString, parameters);
             }
 
             private static string GetResourceString(string resourceId)
             {
                 // ResourceManager.GetString uses the current UI culture and falls back to neutral
                 // resources. It returns null when the key is absent.
-                var resourceString = resourceManager.GetString(resourceId);
-
-                return resourceString;
+                return resourceManager.GetString(resourceId);
             }
 
             /// <summary>
