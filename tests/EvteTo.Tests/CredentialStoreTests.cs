@@ -78,12 +78,12 @@ namespace EvteTo.Tests
         {
             var store = this.Store();
             Assert.True(store.AddOrUpdateCredential(Password("a", "name", "one")));
-            Assert.False(store.AddOrUpdateCredential(Password("A", "NAME", "two")));
+            Assert.False(store.AddOrUpdateCredential(Password("A", "NAME", "pass-two")));
 
             var stored = store.GetCredential("a");
-            Assert.Equal("two", Plain(stored.Password));
+            Assert.Equal("pass-two", Plain(stored.Password));
             Assert.Equal("name", stored.FriendlyName);
-            Assert.DoesNotContain("two", File.ReadAllText(this.StorePath));
+            Assert.DoesNotContain("pass-two", File.ReadAllText(this.StorePath));
             Assert.Single(store.ListCredentials(ListCredentialsType.None));
         }
 
