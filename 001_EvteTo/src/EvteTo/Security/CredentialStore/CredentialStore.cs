@@ -566,7 +566,6 @@ namespace EvteTo.Security.CredentialStore
         /// </summary>
         private static CredentialStoreContent LoadCredentialsDocument(Stream credentialsFile)
         {
-
             credentialsFile.Position = 0;
             var json = new StreamReader(credentialsFile).ReadToEnd();
 
