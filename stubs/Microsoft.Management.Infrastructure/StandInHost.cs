@@ -60,8 +60,8 @@ namespace Microsoft.Management.Infrastructure
             var account = this.description["account"];
             return account == null
                 || (credential != null
-                    && string.Equals((string)account["domain"] ?? string.Empty, credential.Domain ?? string.Empty, StringComparison.OrdinalIgnoreCase)
-                    && string.Equals((string)account["user"], credential.UserName, StringComparison.OrdinalIgnoreCase)
+                    && Same((string)account["domain"] ?? string.Empty, credential.Domain ?? string.Empty)
+                    && Same((string)account["user"], credential.UserName)
                     && string.Equals((string)account["password"], credential.Password, StringComparison.Ordinal));
         }
 
